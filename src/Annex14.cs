@@ -80,7 +80,7 @@ namespace CustomizableOIS
                         new SurfaceProperty("First Section Length", 2500, UnitOfMeasure.Meters),
                         new SurfaceProperty("First Section Slope", 4, UnitOfMeasure.PercentRise),
                         new SurfaceProperty("Second Section Length", 0, UnitOfMeasure.Meters),
-                        new SurfaceProperty("Second Section Slope", 0, UnitOfMeasure.Meters),
+                        new SurfaceProperty("Second Section Slope", 0, UnitOfMeasure.PercentRise),
                         new SurfaceProperty("Horizontal Section Length", 0, UnitOfMeasure.Meters)}, ""),
                     new Surface("Horizontal Surface", new List<SurfaceProperty>() {
                         new SurfaceProperty("Height", 45, UnitOfMeasure.Meters),
@@ -262,7 +262,7 @@ namespace CustomizableOIS
                         new SurfaceProperty("First Section Length", 3000, UnitOfMeasure.Meters),
                         new SurfaceProperty("First Section Slope", 2.5f, UnitOfMeasure.PercentRise),
                         new SurfaceProperty("Second Section Length", 12000, UnitOfMeasure.Meters),
-                        new SurfaceProperty("Second Section Slope", 3, UnitOfMeasure.Meters),
+                        new SurfaceProperty("Second Section Slope", 3, UnitOfMeasure.PercentRise),
                         new SurfaceProperty("Horizontal Section Length", 0, UnitOfMeasure.Meters)}, ""),
                     new Surface("Horizontal Surface", new List<SurfaceProperty>() {
                         new SurfaceProperty("Height", 45, UnitOfMeasure.Meters),
