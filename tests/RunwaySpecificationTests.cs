@@ -139,7 +139,7 @@ namespace CustomizableOIS.Tests
             Assert.True(failed);
             new Annex15(SavedData("2.5", "PercentRise"), out failed);
             Assert.True(failed);
-            new Annex15(SavedData(2.5, "Feet"), out failed);
+            new Annex15(SavedData(2.5, "5"), out failed);
             Assert.True(failed);
             new Annex15(Entry("RunwayClassifications", 12), out failed);
             Assert.True(failed);
